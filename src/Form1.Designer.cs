@@ -262,6 +262,7 @@ namespace ProgramersCalculator {
             radioButton4.TabStop = true;
             radioButton4.Text = "SHA512";
             radioButton4.UseVisualStyleBackColor = true;
+            radioButton4.CheckedChanged += CalculateHash;
             // 
             // rdoSha256
             // 
@@ -523,6 +524,7 @@ namespace ProgramersCalculator {
             exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             exitToolStripMenuItem.Size = new System.Drawing.Size(92, 22);
             exitToolStripMenuItem.Text = "E&xit";
+            exitToolStripMenuItem.Click += exitToolStripMenuItem_Click;
             // 
             // optionsToolStripMenuItem
             // 
@@ -550,6 +552,7 @@ namespace ProgramersCalculator {
             helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             helpToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
             helpToolStripMenuItem.Text = "&Help";
+            helpToolStripMenuItem.Click += helpToolStripMenuItem_Click;
             // 
             // openFileDialog1
             // 

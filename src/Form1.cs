@@ -59,6 +59,12 @@ namespace ProgramersCalculator
                     HashStrategy hash = new HashStrategy(new SHA256()); 
                     txtHash.Text = hash.ComputeHash(txtInput.Text);
                 }
+
+                if (rd.Text == "SHA512")
+                {
+                    HashStrategy hash = new HashStrategy(new SHA512()); 
+                    txtHash.Text = hash.ComputeHash(txtInput.Text);
+                }
             }
            
         }
@@ -114,7 +120,7 @@ namespace ProgramersCalculator
                 DialogResult result = b.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    Application.Run(new Options());
+                    Properties.Settings.Default.Save();
                 }
             }
         }
@@ -135,6 +141,16 @@ namespace ProgramersCalculator
                 HexView.DumpToRichTextBox(buffer, richHexEditor);
             }
 
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Programmers Calculator", "About");
         }
     }
     
