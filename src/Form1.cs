@@ -107,6 +107,7 @@ namespace ProgramersCalculator
 
         private void btnGenerate_Click(object sender, EventArgs e)
         {
+            if (!System.IO.File.Exists(openFileDialog1.FileName)) return;
             byte[] Inputbytes = System.IO.File.ReadAllBytes(openFileDialog1.FileName);
             System.Security.Cryptography.HashAlgorithm hash = System.Security.Cryptography.HashAlgorithm.Create(Properties.Settings.Default.AlgoType);
             byte[] generated_hash = hash.ComputeHash(Inputbytes);

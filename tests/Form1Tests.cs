@@ -83,6 +83,8 @@ namespace ProgramersCalculator.Tests
                 {
                     form.Show();
                     Find<TabControl>(form, "tabControl1").SelectedTab = Find<TabPage>(form, "tabFileHas");
+                    Find<Button>(form, "btnGenerate").PerformClick();
+                    Assert.Equal("", Find<TextBox>(form, "txtOutputHash").Text);
                     var dialog = (OpenFileDialog)typeof(Form1).GetField("openFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     dialog.FileName = path;
                     Find<Button>(form, "btnGenerate").PerformClick();
