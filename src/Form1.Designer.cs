@@ -27,7 +27,7 @@ namespace ProgramersCalculator {
             tabControl1 = new System.Windows.Forms.TabControl();
             tabBitCal = new System.Windows.Forms.TabPage();
             labelHex = new System.Windows.Forms.Label();
-            label1 = new System.Windows.Forms.Label();
+            labelSize = new System.Windows.Forms.Label();
             textBoxHex = new System.Windows.Forms.TextBox();
             textBoxSize = new System.Windows.Forms.TextBox();
             textBoxInput = new System.Windows.Forms.TextBox();
@@ -40,7 +40,7 @@ namespace ProgramersCalculator {
             txtInput = new System.Windows.Forms.TextBox();
             txtHash = new System.Windows.Forms.TextBox();
             groupBox1 = new System.Windows.Forms.GroupBox();
-            radioButton4 = new System.Windows.Forms.RadioButton();
+            rdoSha512 = new System.Windows.Forms.RadioButton();
             rdoSha256 = new System.Windows.Forms.RadioButton();
             rdoSha1 = new System.Windows.Forms.RadioButton();
             rdoMd5 = new System.Windows.Forms.RadioButton();
@@ -53,7 +53,7 @@ namespace ProgramersCalculator {
             txtBits = new System.Windows.Forms.TextBox();
             txtStringInput = new System.Windows.Forms.TextBox();
             lblStringTitle = new System.Windows.Forms.Label();
-            tabFileHas = new System.Windows.Forms.TabPage();
+            tabFileHash = new System.Windows.Forms.TabPage();
             groupBox2 = new System.Windows.Forms.GroupBox();
             btnGenerate = new System.Windows.Forms.Button();
             txtOutputHash = new System.Windows.Forms.TextBox();
@@ -80,7 +80,7 @@ namespace ProgramersCalculator {
             groupBox1.SuspendLayout();
             tabUnicode.SuspendLayout();
             tabStringBit.SuspendLayout();
-            tabFileHas.SuspendLayout();
+            tabFileHash.SuspendLayout();
             groupBox2.SuspendLayout();
             tabHexEditor.SuspendLayout();
             mainMenu.SuspendLayout();
@@ -93,7 +93,7 @@ namespace ProgramersCalculator {
             tabControl1.Controls.Add(tabHash);
             tabControl1.Controls.Add(tabUnicode);
             tabControl1.Controls.Add(tabStringBit);
-            tabControl1.Controls.Add(tabFileHas);
+            tabControl1.Controls.Add(tabFileHash);
             tabControl1.Controls.Add(tabHexEditor);
             tabControl1.Location = new System.Drawing.Point(12, 31);
             tabControl1.Name = "tabControl1";
@@ -104,7 +104,7 @@ namespace ProgramersCalculator {
             // tabBitCal
             // 
             tabBitCal.Controls.Add(labelHex);
-            tabBitCal.Controls.Add(label1);
+            tabBitCal.Controls.Add(labelSize);
             tabBitCal.Controls.Add(textBoxHex);
             tabBitCal.Controls.Add(textBoxSize);
             tabBitCal.Controls.Add(textBoxInput);
@@ -126,14 +126,14 @@ namespace ProgramersCalculator {
             labelHex.TabIndex = 8;
             labelHex.Text = "Hex Data:";
             // 
-            // label1
+            // labelSize
             // 
-            label1.AutoSize = true;
-            label1.Location = new System.Drawing.Point(24, 197);
-            label1.Name = "label1";
-            label1.Size = new System.Drawing.Size(55, 13);
-            label1.TabIndex = 7;
-            label1.Text = "Size (bits):";
+            labelSize.AutoSize = true;
+            labelSize.Location = new System.Drawing.Point(24, 197);
+            labelSize.Name = "labelSize";
+            labelSize.Size = new System.Drawing.Size(55, 13);
+            labelSize.TabIndex = 7;
+            labelSize.Text = "Size (bits):";
             // 
             // textBoxHex
             // 
@@ -241,7 +241,7 @@ namespace ProgramersCalculator {
             // 
             // groupBox1
             // 
-            groupBox1.Controls.Add(radioButton4);
+            groupBox1.Controls.Add(rdoSha512);
             groupBox1.Controls.Add(rdoSha256);
             groupBox1.Controls.Add(rdoSha1);
             groupBox1.Controls.Add(rdoMd5);
@@ -252,17 +252,17 @@ namespace ProgramersCalculator {
             groupBox1.TabStop = false;
             groupBox1.Text = "Hash Algorithm";
             // 
-            // radioButton4
+            // rdoSha512
             // 
-            radioButton4.AutoSize = true;
-            radioButton4.Location = new System.Drawing.Point(340, 19);
-            radioButton4.Name = "radioButton4";
-            radioButton4.Size = new System.Drawing.Size(65, 17);
-            radioButton4.TabIndex = 3;
-            radioButton4.TabStop = true;
-            radioButton4.Text = "SHA512";
-            radioButton4.UseVisualStyleBackColor = true;
-            radioButton4.CheckedChanged += CalculateHash;
+            rdoSha512.AutoSize = true;
+            rdoSha512.Location = new System.Drawing.Point(340, 19);
+            rdoSha512.Name = "rdoSha512";
+            rdoSha512.Size = new System.Drawing.Size(65, 17);
+            rdoSha512.TabIndex = 3;
+            rdoSha512.TabStop = true;
+            rdoSha512.Text = "SHA512";
+            rdoSha512.UseVisualStyleBackColor = true;
+            rdoSha512.CheckedChanged += CalculateHash;
             // 
             // rdoSha256
             // 
@@ -387,15 +387,15 @@ namespace ProgramersCalculator {
             lblStringTitle.TabIndex = 0;
             lblStringTitle.Text = "Enter String";
             // 
-            // tabFileHas
+            // tabFileHash
             // 
-            tabFileHas.Controls.Add(groupBox2);
-            tabFileHas.Location = new System.Drawing.Point(4, 22);
-            tabFileHas.Name = "tabFileHas";
-            tabFileHas.Size = new System.Drawing.Size(723, 378);
-            tabFileHas.TabIndex = 5;
-            tabFileHas.Text = "Compute Hash of file";
-            tabFileHas.UseVisualStyleBackColor = true;
+            tabFileHash.Controls.Add(groupBox2);
+            tabFileHash.Location = new System.Drawing.Point(4, 22);
+            tabFileHash.Name = "tabFileHash";
+            tabFileHash.Size = new System.Drawing.Size(723, 378);
+            tabFileHash.TabIndex = 5;
+            tabFileHash.Text = "Compute Hash of file";
+            tabFileHash.UseVisualStyleBackColor = true;
             // 
             // groupBox2
             // 
@@ -582,7 +582,7 @@ namespace ProgramersCalculator {
             tabUnicode.PerformLayout();
             tabStringBit.ResumeLayout(false);
             tabStringBit.PerformLayout();
-            tabFileHas.ResumeLayout(false);
+            tabFileHash.ResumeLayout(false);
             groupBox2.ResumeLayout(false);
             groupBox2.PerformLayout();
             tabHexEditor.ResumeLayout(false);
@@ -600,7 +600,7 @@ namespace ProgramersCalculator {
         private System.Windows.Forms.Label labelInput;
         private System.Windows.Forms.TextBox textBoxHex;
         private System.Windows.Forms.TextBox textBoxSize;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelSize;
         private System.Windows.Forms.Label labelHex;
         private System.Windows.Forms.TabPage tabBase64;
         private System.Windows.Forms.TextBox txtBase64;
@@ -610,7 +610,7 @@ namespace ProgramersCalculator {
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox txtHash;
         private System.Windows.Forms.TextBox txtInput;
-        private System.Windows.Forms.RadioButton radioButton4;
+        private System.Windows.Forms.RadioButton rdoSha512;
         private System.Windows.Forms.RadioButton rdoSha256;
         private System.Windows.Forms.RadioButton rdoSha1;
         private System.Windows.Forms.RadioButton rdoMd5;
@@ -630,7 +630,7 @@ namespace ProgramersCalculator {
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
-        private System.Windows.Forms.TabPage tabFileHas;
+        private System.Windows.Forms.TabPage tabFileHash;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label lblFile;
         private System.Windows.Forms.Button btnGenerate;

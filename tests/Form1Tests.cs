@@ -39,7 +39,7 @@ namespace ProgramersCalculator.Tests
         [InlineData("rdoMd5", "900150983cd24fb0d6963f7d28e17f72")]
         [InlineData("rdoSha1", "a9993e364706816aba3e25717850c26c9cd0d89d")]
         [InlineData("rdoSha256", "ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad")]
-        [InlineData("radioButton4", "ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f")]
+        [InlineData("rdoSha512", "ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f")]
         public void HashGenerator_HashesWithTheCheckedAlgorithm(string radioButton, string expected)
         {
             using (var form = new Form1())
@@ -82,7 +82,7 @@ namespace ProgramersCalculator.Tests
                 using (var form = new Form1())
                 {
                     form.Show();
-                    Find<TabControl>(form, "tabControl1").SelectedTab = Find<TabPage>(form, "tabFileHas");
+                    Find<TabControl>(form, "tabControl1").SelectedTab = Find<TabPage>(form, "tabFileHash");
                     Find<Button>(form, "btnGenerate").PerformClick();
                     Assert.Equal("", Find<TextBox>(form, "txtOutputHash").Text);
                     var dialog = (OpenFileDialog)typeof(Form1).GetField("openFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
