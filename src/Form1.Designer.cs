@@ -159,7 +159,7 @@ namespace ProgramersCalculator {
             textBoxInput.Name = "textBoxInput";
             textBoxInput.Size = new System.Drawing.Size(585, 139);
             textBoxInput.TabIndex = 1;
-            textBoxInput.TextChanged += textBox1_TextChanged;
+            textBoxInput.TextChanged += textBoxInput_TextChanged;
             // 
             // labelInput
             // 
@@ -337,7 +337,7 @@ namespace ProgramersCalculator {
             txtUnicode.Name = "txtUnicode";
             txtUnicode.Size = new System.Drawing.Size(681, 128);
             txtUnicode.TabIndex = 1;
-            txtUnicode.TextChanged += textBox1_TextChanged_1;
+            txtUnicode.TextChanged += txtUnicode_TextChanged;
             // 
             // lblTitle
             // 
@@ -376,7 +376,7 @@ namespace ProgramersCalculator {
             txtStringInput.Name = "txtStringInput";
             txtStringInput.Size = new System.Drawing.Size(662, 166);
             txtStringInput.TabIndex = 1;
-            txtStringInput.TextChanged += txtBits_TextChanged;
+            txtStringInput.TextChanged += txtStringInput_TextChanged;
             // 
             // lblStringTitle
             // 

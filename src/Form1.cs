@@ -12,7 +12,7 @@ namespace ProgramersCalculator
             InitializeComponent();
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxInput_TextChanged(object sender, EventArgs e)
         {
             textBoxSize.Text = (Encoding.UTF8.GetByteCount(textBoxInput.Text) * 8).ToString();
 
@@ -69,7 +69,7 @@ namespace ProgramersCalculator
            
         }
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void txtUnicode_TextChanged(object sender, EventArgs e)
         {
             txtSize.Text = UnicodeSize.GetUTFSize(txtUnicode.Text).ToString();       
         }
@@ -90,7 +90,7 @@ namespace ProgramersCalculator
             }
             return returnString;
         }
-        private void txtBits_TextChanged(object sender, EventArgs e)
+        private void txtStringInput_TextChanged(object sender, EventArgs e)
         {
             byte[] bits = Encoding.UTF8.GetBytes(txtStringInput.Text);
 
