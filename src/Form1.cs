@@ -50,8 +50,8 @@ namespace ProgramersCalculator
 
                 if (rd.Text == "SHA1")
                 {
-                    HashStrategy md5 = new HashStrategy(new SHA1()); 
-                    txtHash.Text = md5.ComputeHash(txtInput.Text);
+                    HashStrategy hash = new HashStrategy(new SHA1()); 
+                    txtHash.Text = hash.ComputeHash(txtInput.Text);
                 }
 
                 if (rd.Text == "SHA256")
@@ -116,9 +116,9 @@ namespace ProgramersCalculator
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (Options b = new Options())
+            using (Options options = new Options())
             {
-                DialogResult result = b.ShowDialog();
+                DialogResult result = options.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     Properties.Settings.Default.Save();
