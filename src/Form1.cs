@@ -26,14 +26,8 @@ namespace ProgramersCalculator
 
         private void txtString_TextChanged(object sender, EventArgs e)
         {
-            string returnstring = string.Empty;
-
             string base64string = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(txtString.Text));
-            foreach (char item in base64string)
-            {
-                returnstring += item;
-            }
-            txtBase64.Text = returnstring;
+            txtBase64.Text = base64string;
         }
 
         private void CalculateHash(object sender, EventArgs e)
